@@ -19,6 +19,7 @@ namespace WebControlsEx
 			
 			protected override void OnClick(System.EventArgs e)
 			{				
+				base.OnClick(e);
 				Uri referringURL = (Uri)Page.Session["Referring URL"];
 				Page.Session["Referring URL"] = null;
 				if(referringURL != null)
@@ -40,8 +41,8 @@ namespace WebControlsEx
 					Object o = Page.Session["Referring URL"];
 					if(o != null)					
 						Enabled = true;								
-					base.OnLoad(e);
 				}								
+				base.OnLoad(e);
 			}
 										
 		}
