@@ -38,8 +38,7 @@ namespace WebControlsEx
 				}
 				else
 				{
-					Object o = Page.Session["Referring URL"];
-					if(o != null)					
+					if(Page.Session["Referring URL"] != null)
 						Enabled = true;								
 				}								
 				base.OnLoad(e);
